@@ -231,8 +231,8 @@ namespace Entities
         /// </summary>
         public override int GetHashCode()
         {
-			// Hashing stays with the base class rather than ID, so this class's hash does not
-			// follow the ID that Equals compares.
+			// The base class hashes the primary key, ID, so settings that Equals calls equal share
+			// a hash code.
 			return base.GetHashCode ();
         }
 
