@@ -784,7 +784,7 @@ namespace ValreNex
         protected override void Render(HtmlTextWriter writer)
         {
             base.Render(writer);
-            if( this.ShowTextBox == true )
+            if( this.ShowTextBox == true && this.Count > 0 )
             {
                 writer.WriteLine(this.GetScript());
             }
