@@ -158,11 +158,11 @@ namespace BackEnd.Tests
             record.PropertyChanged += (name, oldValue, newValue) => changes.Add(new[] { name, oldValue, newValue });
 
             record.Owner = owner;
-            Assert.Contains(changes, c => (string)c[0] == "Owner" && c[1] == null && c[2] == owner);
+            Assert.Contains(changes, c => (string)c[0] == "Owner" && c[1] == null && c[2] == (object)owner);
             Assert.Equal(7, record.OwnerID);
 
             record.Owner = null;
-            Assert.Contains(changes, c => (string)c[0] == "Owner" && c[1] == owner && c[2] == null);
+            Assert.Contains(changes, c => (string)c[0] == "Owner" && c[1] == (object)owner && c[2] == null);
             Assert.Null(record.OwnerID);
         }
 
@@ -200,7 +200,7 @@ namespace BackEnd.Tests
             SellRecordArrayList records = alice.SellRecords;
             List<string> changed = new List<string>();
             SellRecord added = new SellRecord();
-            alice.PropertyChanged += (name, oldValue, newValue) => { if (newValue == added) changed.Add(name); };
+            alice.PropertyChanged += (name, oldValue, newValue) => { if (newValue == (object)added) changed.Add(name); };
 
             records.Add(added);
             Assert.Equal(new[] { "SellRecords" }, changed);
