@@ -12,7 +12,7 @@ namespace Example
     // Default.aspx: one page of the users, with their relations, and a pager.
     public class DefaultPage : Page
     {
-        protected const int PageSize = 2;
+        private const int PageSize = 2;
         protected ValreNex.PageControl Pager;
         protected User[] Users;
         private SqliteConnection connection;
