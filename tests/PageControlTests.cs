@@ -86,11 +86,12 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void ZeroPageSizeAndBlankParameterAreIgnored()
+        public void ZeroPageSizeAndBlankOrNullParameterAreIgnored()
         {
             string html = Bind(2, 0, 23, "l.aspx", " ");
             Assert.Contains("第2页/共5页,共23条记录", html);
             Assert.Contains("<a href=\"l.aspx?page=3\">下一页</a>", html);
+            Assert.Contains("<a href=\"l.aspx?page=3\">下一页</a>", Bind(2, 5, 23, "l.aspx", null));
         }
 
         [Fact]

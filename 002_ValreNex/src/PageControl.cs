@@ -145,9 +145,9 @@ namespace ValreNex
             }
             set
             {
-                // A blank name would produce links like "?=3", so it is ignored and the previous
-                // name stays.
-                if (value.Trim() != "")
+                // A null or blank name would produce links like "?=3", so it is ignored and the
+                // previous name stays.
+                if (value != null && value.Trim() != "")
                     this.ViewState["PageIndexParameter"] = value ;
             }
         }
@@ -878,7 +878,7 @@ namespace ValreNex
                 // page's other query parameters.
                 PageUrl = this.Page.Request.Url.ToString();
             }
-            // A blank or whitespace name is ignored by the setter, which keeps "page" or the
+            // A null, blank or whitespace name is ignored by the setter, which keeps "page" or the
             // earlier name.
             this.PageIndexParameter = pageIndexParameter;
         }
