@@ -49,13 +49,13 @@ namespace Entities
 		{
 			// The operands are cast to Object so the null checks do not recurse into this
 			// operator.
-			return (Object)left == null ? (Object)right == null : left.Equals((Object)right);
+			return (Object)left == null ? (Object)right == null : left.Equals(right);
 		}
 
 		public static bool operator !=(Message left, Message right)
 		{
 			// This is the exact negation of ==, including the case where both sides are null.
-			return (Object)left == null ? (Object)right != null : !left.Equals((Object)right);
+			return (Object)left == null ? (Object)right != null : !left.Equals(right);
 		}
 #endregion
 

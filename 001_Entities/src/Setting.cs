@@ -41,7 +41,7 @@ namespace Entities
         {
             // The casts to object stop the overload from calling itself on the null checks. Two
             // nulls are equal; a null and a non-null are not.
-            return (System.Object)left != null ? left.Equals((System.Object)right) : (System.Object)right == null;
+            return (System.Object)left != null ? left.Equals(right) : (System.Object)right == null;
         }
         /// <summary>
         /// 判断两个entity是否不相等
@@ -50,7 +50,7 @@ namespace Entities
         {
             // This must stay the exact negation of ==, so any change to equality belongs in
             // Equals.
-            return !((System.Object)left != null ? left.Equals((System.Object)right) : (System.Object)right == null);
+            return !((System.Object)left != null ? left.Equals(right) : (System.Object)right == null);
         }
 
 

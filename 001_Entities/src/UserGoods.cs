@@ -115,7 +115,7 @@ namespace Entities
         {
             if (obj == null) return false;
             if (!typeof(UserGoods).IsAssignableFrom(obj.GetType())) return false;
-            if ((object)this == (object)obj) return true;
+            if ((object)this == obj) return true;
             // An instance that is not attached equals only itself. Two attached instances are
             // equal when both keys match.
             return this.isAttached && ((UserGoods)obj).isAttached &&
