@@ -1,5 +1,5 @@
--- The tables of the entities in src/, named by each configuration's mappingName, with the columns
--- of GetPropertyValues in their order and typed by sqlType.
+-- The tables of the entities beside this file, named by each configuration's mappingName, with
+-- the columns of GetPropertyValues in their order and typed by sqlType.
 CREATE TABLE [User] ([ID] int PRIMARY KEY, [UserName] nvarchar(50), [Password] nvarchar(50), [College] nvarchar(50), [dorm] nvarchar(50), [Credit] int, [HeadPic] nvarchar(255));
 CREATE TABLE [AdminUser] ([ID] int PRIMARY KEY, [Name] nvarchar(50), [Password] nvarchar(50), [Level] nvarchar(50));
 CREATE TABLE [Goods] ([ID] int PRIMARY KEY);
